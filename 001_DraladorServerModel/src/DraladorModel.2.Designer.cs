@@ -5,9 +5,9 @@ namespace Dralador.Server.Model
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DraladorModel", Name="MapShape")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DraladorModel", Name="MapShape")]
     [global::System.Serializable()]
-    public partial class MapShape : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class MapShape : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -37,7 +37,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 MapShapeId
         {
@@ -51,7 +51,7 @@ namespace Dralador.Server.Model
                 {
                     OnMapShapeIdChanging(value);
                     ReportPropertyChanging("MapShapeId");
-                    _MapShapeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "MapShapeId");
+                    _MapShapeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "MapShapeId");
                     ReportPropertyChanged("MapShapeId");
                     OnMapShapeIdChanged();
                 }
@@ -64,7 +64,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 MapLayerId
         {
@@ -76,7 +76,7 @@ namespace Dralador.Server.Model
             {
                 OnMapLayerIdChanging(value);
                 ReportPropertyChanging("MapLayerId");
-                _MapLayerId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "MapLayerId");
+                _MapLayerId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "MapLayerId");
                 ReportPropertyChanged("MapLayerId");
                 OnMapLayerIdChanged();
             }
@@ -88,7 +88,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> ParentId
         {
@@ -100,7 +100,7 @@ namespace Dralador.Server.Model
             {
                 OnParentIdChanging(value);
                 ReportPropertyChanging("ParentId");
-                _ParentId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ParentId");
+                _ParentId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ParentId");
                 ReportPropertyChanged("ParentId");
                 OnParentIdChanged();
             }
@@ -112,7 +112,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name
         {
@@ -124,7 +124,7 @@ namespace Dralador.Server.Model
             {
                 OnNameChanging(value);
                 ReportPropertyChanging("Name");
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Name");
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Name");
                 ReportPropertyChanged("Name");
                 OnNameChanged();
             }
@@ -136,7 +136,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ShapeWKT
         {
@@ -148,7 +148,7 @@ namespace Dralador.Server.Model
             {
                 OnShapeWKTChanging(value);
                 ReportPropertyChanging("ShapeWKT");
-                _ShapeWKT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ShapeWKT");
+                _ShapeWKT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ShapeWKT");
                 ReportPropertyChanged("ShapeWKT");
                 OnShapeWKTChanged();
             }
@@ -160,7 +160,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Comments
         {
@@ -172,7 +172,7 @@ namespace Dralador.Server.Model
             {
                 OnCommentsChanging(value);
                 ReportPropertyChanging("Comments");
-                _Comments = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Comments");
+                _Comments = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Comments");
                 ReportPropertyChanged("Comments");
                 OnCommentsChanged();
             }
@@ -190,17 +190,17 @@ namespace Dralador.Server.Model
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DraladorModel", "FK_MapLayerMapShape", "MapLayers")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DraladorModel", "FK_MapLayerMapShape", "MapLayers")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public MapLayer MapLayer
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MapLayer>("DraladorModel.FK_MapLayerMapShape", "MapLayers").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MapLayer>("DraladorModel.FK_MapLayerMapShape", "MapLayers").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MapLayer>("DraladorModel.FK_MapLayerMapShape", "MapLayers").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MapLayer>("DraladorModel.FK_MapLayerMapShape", "MapLayers").Value = value;
             }
         }
         /// <summary>
@@ -208,17 +208,17 @@ namespace Dralador.Server.Model
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<MapLayer> MapLayerReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<MapLayer> MapLayerReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MapLayer>("DraladorModel.FK_MapLayerMapShape", "MapLayers");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MapLayer>("DraladorModel.FK_MapLayerMapShape", "MapLayers");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<MapLayer>("DraladorModel.FK_MapLayerMapShape", "MapLayers", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<MapLayer>("DraladorModel.FK_MapLayerMapShape", "MapLayers", value);
                 }
             }
         }
@@ -228,19 +228,19 @@ namespace Dralador.Server.Model
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DraladorModel", "FK_MapShapeMapShape", "MapShapes1")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DraladorModel", "FK_MapShapeMapShape", "MapShapes1")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<MapShape> Children
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<MapShape> Children
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<MapShape>("DraladorModel.FK_MapShapeMapShape", "MapShapes1");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<MapShape>("DraladorModel.FK_MapShapeMapShape", "MapShapes1");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<MapShape>("DraladorModel.FK_MapShapeMapShape", "MapShapes1", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<MapShape>("DraladorModel.FK_MapShapeMapShape", "MapShapes1", value);
                 }
             }
         }
@@ -250,17 +250,17 @@ namespace Dralador.Server.Model
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DraladorModel", "FK_MapShapeMapShape", "MapShapes")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DraladorModel", "FK_MapShapeMapShape", "MapShapes")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public MapShape Parent
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MapShape>("DraladorModel.FK_MapShapeMapShape", "MapShapes").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MapShape>("DraladorModel.FK_MapShapeMapShape", "MapShapes").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MapShape>("DraladorModel.FK_MapShapeMapShape", "MapShapes").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MapShape>("DraladorModel.FK_MapShapeMapShape", "MapShapes").Value = value;
             }
         }
         /// <summary>
@@ -268,17 +268,17 @@ namespace Dralador.Server.Model
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<MapShape> ParentReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<MapShape> ParentReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MapShape>("DraladorModel.FK_MapShapeMapShape", "MapShapes");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MapShape>("DraladorModel.FK_MapShapeMapShape", "MapShapes");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<MapShape>("DraladorModel.FK_MapShapeMapShape", "MapShapes", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<MapShape>("DraladorModel.FK_MapShapeMapShape", "MapShapes", value);
                 }
             }
         }
@@ -288,19 +288,19 @@ namespace Dralador.Server.Model
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DraladorModel", "FK_MapShapeOrgan", "Organs")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DraladorModel", "FK_MapShapeOrgan", "Organs")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Organ> Organs
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Organ> Organs
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Organ>("DraladorModel.FK_MapShapeOrgan", "Organs");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Organ>("DraladorModel.FK_MapShapeOrgan", "Organs");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Organ>("DraladorModel.FK_MapShapeOrgan", "Organs", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Organ>("DraladorModel.FK_MapShapeOrgan", "Organs", value);
                 }
             }
         }
@@ -312,7 +312,7 @@ namespace Dralador.Server.Model
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DraladorModel", Name="MarkerSymbol")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DraladorModel", Name="MarkerSymbol")]
     [global::System.Serializable()]
     public partial class MarkerSymbol : Symbol
     {
@@ -344,7 +344,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ColorARGB
         {
@@ -356,7 +356,7 @@ namespace Dralador.Server.Model
             {
                 OnColorARGBChanging(value);
                 ReportPropertyChanging("ColorARGB");
-                _ColorARGB = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ColorARGB");
+                _ColorARGB = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ColorARGB");
                 ReportPropertyChanged("ColorARGB");
                 OnColorARGBChanged();
             }
@@ -368,7 +368,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Double Size
         {
@@ -380,7 +380,7 @@ namespace Dralador.Server.Model
             {
                 OnSizeChanging(value);
                 ReportPropertyChanging("Size");
-                _Size = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Size");
+                _Size = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Size");
                 ReportPropertyChanged("Size");
                 OnSizeChanged();
             }
@@ -392,7 +392,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte Style
         {
@@ -404,7 +404,7 @@ namespace Dralador.Server.Model
             {
                 OnStyleChanging(value);
                 ReportPropertyChanging("Style");
-                _Style = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Style");
+                _Style = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Style");
                 ReportPropertyChanged("Style");
                 OnStyleChanged();
             }
@@ -421,9 +421,9 @@ namespace Dralador.Server.Model
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DraladorModel", Name="Membership")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DraladorModel", Name="Membership")]
     [global::System.Serializable()]
-    public partial class Membership : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Membership : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -459,7 +459,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 MembershipId
         {
@@ -473,7 +473,7 @@ namespace Dralador.Server.Model
                 {
                     OnMembershipIdChanging(value);
                     ReportPropertyChanging("MembershipId");
-                    _MembershipId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "MembershipId");
+                    _MembershipId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "MembershipId");
                     ReportPropertyChanged("MembershipId");
                     OnMembershipIdChanged();
                 }
@@ -486,7 +486,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 UserId
         {
@@ -498,7 +498,7 @@ namespace Dralador.Server.Model
             {
                 OnUserIdChanging(value);
                 ReportPropertyChanging("UserId");
-                _UserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "UserId");
+                _UserId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "UserId");
                 ReportPropertyChanged("UserId");
                 OnUserIdChanged();
             }
@@ -510,7 +510,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Email
         {
@@ -522,7 +522,7 @@ namespace Dralador.Server.Model
             {
                 OnEmailChanging(value);
                 ReportPropertyChanging("Email");
-                _Email = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Email");
+                _Email = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Email");
                 ReportPropertyChanged("Email");
                 OnEmailChanged();
             }
@@ -534,7 +534,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PasswordHash
         {
@@ -546,7 +546,7 @@ namespace Dralador.Server.Model
             {
                 OnPasswordHashChanging(value);
                 ReportPropertyChanging("PasswordHash");
-                _PasswordHash = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "PasswordHash");
+                _PasswordHash = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "PasswordHash");
                 ReportPropertyChanged("PasswordHash");
                 OnPasswordHashChanged();
             }
@@ -558,7 +558,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PasswordSalt
         {
@@ -570,7 +570,7 @@ namespace Dralador.Server.Model
             {
                 OnPasswordSaltChanging(value);
                 ReportPropertyChanging("PasswordSalt");
-                _PasswordSalt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "PasswordSalt");
+                _PasswordSalt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "PasswordSalt");
                 ReportPropertyChanged("PasswordSalt");
                 OnPasswordSaltChanged();
             }
@@ -582,7 +582,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PasswordQuestion
         {
@@ -594,7 +594,7 @@ namespace Dralador.Server.Model
             {
                 OnPasswordQuestionChanging(value);
                 ReportPropertyChanging("PasswordQuestion");
-                _PasswordQuestion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "PasswordQuestion");
+                _PasswordQuestion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "PasswordQuestion");
                 ReportPropertyChanged("PasswordQuestion");
                 OnPasswordQuestionChanged();
             }
@@ -606,7 +606,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PasswordAnswerHash
         {
@@ -618,7 +618,7 @@ namespace Dralador.Server.Model
             {
                 OnPasswordAnswerHashChanging(value);
                 ReportPropertyChanging("PasswordAnswerHash");
-                _PasswordAnswerHash = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "PasswordAnswerHash");
+                _PasswordAnswerHash = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "PasswordAnswerHash");
                 ReportPropertyChanged("PasswordAnswerHash");
                 OnPasswordAnswerHashChanged();
             }
@@ -630,7 +630,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PasswordAnswerSalt
         {
@@ -642,7 +642,7 @@ namespace Dralador.Server.Model
             {
                 OnPasswordAnswerSaltChanging(value);
                 ReportPropertyChanging("PasswordAnswerSalt");
-                _PasswordAnswerSalt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "PasswordAnswerSalt");
+                _PasswordAnswerSalt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "PasswordAnswerSalt");
                 ReportPropertyChanged("PasswordAnswerSalt");
                 OnPasswordAnswerSaltChanged();
             }
@@ -654,7 +654,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsLockedOut
         {
@@ -666,7 +666,7 @@ namespace Dralador.Server.Model
             {
                 OnIsLockedOutChanging(value);
                 ReportPropertyChanging("IsLockedOut");
-                _IsLockedOut = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsLockedOut");
+                _IsLockedOut = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsLockedOut");
                 ReportPropertyChanged("IsLockedOut");
                 OnIsLockedOutChanged();
             }
@@ -684,17 +684,17 @@ namespace Dralador.Server.Model
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DraladorModel", "FK_UserMembership", "Users")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DraladorModel", "FK_UserMembership", "Users")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public User User
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("DraladorModel.FK_UserMembership", "Users").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("DraladorModel.FK_UserMembership", "Users").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("DraladorModel.FK_UserMembership", "Users").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("DraladorModel.FK_UserMembership", "Users").Value = value;
             }
         }
         /// <summary>
@@ -702,17 +702,17 @@ namespace Dralador.Server.Model
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<User> UserReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<User> UserReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("DraladorModel.FK_UserMembership", "Users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("DraladorModel.FK_UserMembership", "Users");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<User>("DraladorModel.FK_UserMembership", "Users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<User>("DraladorModel.FK_UserMembership", "Users", value);
                 }
             }
         }
@@ -724,9 +724,9 @@ namespace Dralador.Server.Model
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DraladorModel", Name="OgcGroup")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DraladorModel", Name="OgcGroup")]
     [global::System.Serializable()]
-    public partial class OgcGroup : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class OgcGroup : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -752,7 +752,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 OgcGroupId
         {
@@ -766,7 +766,7 @@ namespace Dralador.Server.Model
                 {
                     OnOgcGroupIdChanging(value);
                     ReportPropertyChanging("OgcGroupId");
-                    _OgcGroupId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "OgcGroupId");
+                    _OgcGroupId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "OgcGroupId");
                     ReportPropertyChanged("OgcGroupId");
                     OnOgcGroupIdChanged();
                 }
@@ -779,7 +779,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> ParentId
         {
@@ -791,7 +791,7 @@ namespace Dralador.Server.Model
             {
                 OnParentIdChanging(value);
                 ReportPropertyChanging("ParentId");
-                _ParentId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ParentId");
+                _ParentId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ParentId");
                 ReportPropertyChanged("ParentId");
                 OnParentIdChanged();
             }
@@ -803,7 +803,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name
         {
@@ -815,7 +815,7 @@ namespace Dralador.Server.Model
             {
                 OnNameChanging(value);
                 ReportPropertyChanging("Name");
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Name");
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Name");
                 ReportPropertyChanged("Name");
                 OnNameChanged();
             }
@@ -827,7 +827,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsLockedOut
         {
@@ -839,7 +839,7 @@ namespace Dralador.Server.Model
             {
                 OnIsLockedOutChanging(value);
                 ReportPropertyChanging("IsLockedOut");
-                _IsLockedOut = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsLockedOut");
+                _IsLockedOut = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsLockedOut");
                 ReportPropertyChanged("IsLockedOut");
                 OnIsLockedOutChanged();
             }
@@ -851,7 +851,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Comments
         {
@@ -863,7 +863,7 @@ namespace Dralador.Server.Model
             {
                 OnCommentsChanging(value);
                 ReportPropertyChanging("Comments");
-                _Comments = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Comments");
+                _Comments = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Comments");
                 ReportPropertyChanged("Comments");
                 OnCommentsChanged();
             }
@@ -881,19 +881,19 @@ namespace Dralador.Server.Model
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DraladorModel", "FK_OgcGroupOgcGroup", "OgcGroups1")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DraladorModel", "FK_OgcGroupOgcGroup", "OgcGroups1")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<OgcGroup> Children
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<OgcGroup> Children
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<OgcGroup>("DraladorModel.FK_OgcGroupOgcGroup", "OgcGroups1");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<OgcGroup>("DraladorModel.FK_OgcGroupOgcGroup", "OgcGroups1");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<OgcGroup>("DraladorModel.FK_OgcGroupOgcGroup", "OgcGroups1", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<OgcGroup>("DraladorModel.FK_OgcGroupOgcGroup", "OgcGroups1", value);
                 }
             }
         }
@@ -903,17 +903,17 @@ namespace Dralador.Server.Model
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DraladorModel", "FK_OgcGroupOgcGroup", "OgcGroups")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DraladorModel", "FK_OgcGroupOgcGroup", "OgcGroups")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public OgcGroup Parent
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<OgcGroup>("DraladorModel.FK_OgcGroupOgcGroup", "OgcGroups").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<OgcGroup>("DraladorModel.FK_OgcGroupOgcGroup", "OgcGroups").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<OgcGroup>("DraladorModel.FK_OgcGroupOgcGroup", "OgcGroups").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<OgcGroup>("DraladorModel.FK_OgcGroupOgcGroup", "OgcGroups").Value = value;
             }
         }
         /// <summary>
@@ -921,17 +921,17 @@ namespace Dralador.Server.Model
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<OgcGroup> ParentReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<OgcGroup> ParentReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<OgcGroup>("DraladorModel.FK_OgcGroupOgcGroup", "OgcGroups");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<OgcGroup>("DraladorModel.FK_OgcGroupOgcGroup", "OgcGroups");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<OgcGroup>("DraladorModel.FK_OgcGroupOgcGroup", "OgcGroups", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<OgcGroup>("DraladorModel.FK_OgcGroupOgcGroup", "OgcGroups", value);
                 }
             }
         }
@@ -941,19 +941,19 @@ namespace Dralador.Server.Model
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DraladorModel", "FK_OgcGroupOgcLayer", "OgcLayers")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DraladorModel", "FK_OgcGroupOgcLayer", "OgcLayers")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<OgcLayer> OgcLayers
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<OgcLayer> OgcLayers
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<OgcLayer>("DraladorModel.FK_OgcGroupOgcLayer", "OgcLayers");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<OgcLayer>("DraladorModel.FK_OgcGroupOgcLayer", "OgcLayers");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<OgcLayer>("DraladorModel.FK_OgcGroupOgcLayer", "OgcLayers", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<OgcLayer>("DraladorModel.FK_OgcGroupOgcLayer", "OgcLayers", value);
                 }
             }
         }
@@ -965,9 +965,9 @@ namespace Dralador.Server.Model
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DraladorModel", Name="OgcLayer")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DraladorModel", Name="OgcLayer")]
     [global::System.Serializable()]
-    public partial class OgcLayer : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class OgcLayer : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -997,7 +997,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 OgcLayerId
         {
@@ -1011,7 +1011,7 @@ namespace Dralador.Server.Model
                 {
                     OnOgcLayerIdChanging(value);
                     ReportPropertyChanging("OgcLayerId");
-                    _OgcLayerId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "OgcLayerId");
+                    _OgcLayerId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "OgcLayerId");
                     ReportPropertyChanged("OgcLayerId");
                     OnOgcLayerIdChanged();
                 }
@@ -1024,7 +1024,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 OgcGroupId
         {
@@ -1036,7 +1036,7 @@ namespace Dralador.Server.Model
             {
                 OnOgcGroupIdChanging(value);
                 ReportPropertyChanging("OgcGroupId");
-                _OgcGroupId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "OgcGroupId");
+                _OgcGroupId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "OgcGroupId");
                 ReportPropertyChanged("OgcGroupId");
                 OnOgcGroupIdChanged();
             }
@@ -1048,7 +1048,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name
         {
@@ -1060,7 +1060,7 @@ namespace Dralador.Server.Model
             {
                 OnNameChanging(value);
                 ReportPropertyChanging("Name");
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Name");
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Name");
                 ReportPropertyChanged("Name");
                 OnNameChanged();
             }
@@ -1072,7 +1072,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Url
         {
@@ -1084,7 +1084,7 @@ namespace Dralador.Server.Model
             {
                 OnUrlChanging(value);
                 ReportPropertyChanging("Url");
-                _Url = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Url");
+                _Url = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Url");
                 ReportPropertyChanged("Url");
                 OnUrlChanged();
             }
@@ -1096,7 +1096,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsLockedOut
         {
@@ -1108,7 +1108,7 @@ namespace Dralador.Server.Model
             {
                 OnIsLockedOutChanging(value);
                 ReportPropertyChanging("IsLockedOut");
-                _IsLockedOut = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsLockedOut");
+                _IsLockedOut = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsLockedOut");
                 ReportPropertyChanged("IsLockedOut");
                 OnIsLockedOutChanged();
             }
@@ -1120,7 +1120,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Comments
         {
@@ -1132,7 +1132,7 @@ namespace Dralador.Server.Model
             {
                 OnCommentsChanging(value);
                 ReportPropertyChanging("Comments");
-                _Comments = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Comments");
+                _Comments = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Comments");
                 ReportPropertyChanged("Comments");
                 OnCommentsChanged();
             }
@@ -1150,17 +1150,17 @@ namespace Dralador.Server.Model
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DraladorModel", "FK_OgcGroupOgcLayer", "OgcGroups")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DraladorModel", "FK_OgcGroupOgcLayer", "OgcGroups")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public OgcGroup OgcGroup
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<OgcGroup>("DraladorModel.FK_OgcGroupOgcLayer", "OgcGroups").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<OgcGroup>("DraladorModel.FK_OgcGroupOgcLayer", "OgcGroups").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<OgcGroup>("DraladorModel.FK_OgcGroupOgcLayer", "OgcGroups").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<OgcGroup>("DraladorModel.FK_OgcGroupOgcLayer", "OgcGroups").Value = value;
             }
         }
         /// <summary>
@@ -1168,17 +1168,17 @@ namespace Dralador.Server.Model
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<OgcGroup> OgcGroupReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<OgcGroup> OgcGroupReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<OgcGroup>("DraladorModel.FK_OgcGroupOgcLayer", "OgcGroups");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<OgcGroup>("DraladorModel.FK_OgcGroupOgcLayer", "OgcGroups");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<OgcGroup>("DraladorModel.FK_OgcGroupOgcLayer", "OgcGroups", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<OgcGroup>("DraladorModel.FK_OgcGroupOgcLayer", "OgcGroups", value);
                 }
             }
         }

@@ -7,29 +7,29 @@ namespace Dralador.Server.Model
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    public class DraladorEntities : global::System.Data.Objects.ObjectContext
+    public class DraladorEntities : global::System.Data.Entity.Core.Objects.ObjectContext
     {
         #region Private Fields
     
-        private global::System.Data.Objects.ObjectSet<AuditField> _AuditFields;
-        private global::System.Data.Objects.ObjectSet<Audit> _Audits;
-        private global::System.Data.Objects.ObjectSet<Building> _Buildings;
-        private global::System.Data.Objects.ObjectSet<BuildingType> _BuildingTypes;
-        private global::System.Data.Objects.ObjectSet<Directorate> _Directorates;
-        private global::System.Data.Objects.ObjectSet<Identity> _Identities;
-        private global::System.Data.Objects.ObjectSet<IdentityCard> _IdentityCards;
-        private global::System.Data.Objects.ObjectSet<MapLayer> _MapLayers;
-        private global::System.Data.Objects.ObjectSet<MapShape> _MapShapes;
-        private global::System.Data.Objects.ObjectSet<Membership> _Memberships;
-        private global::System.Data.Objects.ObjectSet<OgcGroup> _OgcGroups;
-        private global::System.Data.Objects.ObjectSet<OgcLayer> _OgcLayers;
-        private global::System.Data.Objects.ObjectSet<Organ> _Organs;
-        private global::System.Data.Objects.ObjectSet<OrganType> _OrganTypes;
-        private global::System.Data.Objects.ObjectSet<PoiLayer> _PoiLayers;
-        private global::System.Data.Objects.ObjectSet<PoiShape> _PoiShapes;
-        private global::System.Data.Objects.ObjectSet<Role> _Roles;
-        private global::System.Data.Objects.ObjectSet<Symbol> _Symbols;
-        private global::System.Data.Objects.ObjectSet<User> _Users;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<AuditField> _AuditFields;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Audit> _Audits;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Building> _Buildings;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<BuildingType> _BuildingTypes;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Directorate> _Directorates;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Identity> _Identities;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<IdentityCard> _IdentityCards;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<MapLayer> _MapLayers;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<MapShape> _MapShapes;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Membership> _Memberships;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<OgcGroup> _OgcGroups;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<OgcLayer> _OgcLayers;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Organ> _Organs;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<OrganType> _OrganTypes;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<PoiLayer> _PoiLayers;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<PoiShape> _PoiShapes;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Role> _Roles;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Symbol> _Symbols;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<User> _Users;
 
         #endregion
     
@@ -54,7 +54,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// Initialize a new DraladorEntities object.
         /// </summary>
-        public DraladorEntities(global::System.Data.EntityClient.EntityConnection connection) : base(connection, "DraladorEntities")
+        public DraladorEntities(global::System.Data.Entity.Core.EntityClient.EntityConnection connection) : base(connection, "DraladorEntities")
         {
             this.ContextOptions.LazyLoadingEnabled = true;
         }
@@ -66,7 +66,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<AuditField> AuditFields
+        public global::System.Data.Entity.Core.Objects.ObjectSet<AuditField> AuditFields
         {
             get
             {
@@ -81,7 +81,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Audit> Audits
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Audit> Audits
         {
             get
             {
@@ -96,7 +96,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Building> Buildings
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Building> Buildings
         {
             get
             {
@@ -111,7 +111,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<BuildingType> BuildingTypes
+        public global::System.Data.Entity.Core.Objects.ObjectSet<BuildingType> BuildingTypes
         {
             get
             {
@@ -126,7 +126,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Directorate> Directorates
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Directorate> Directorates
         {
             get
             {
@@ -141,7 +141,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Identity> Identities
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Identity> Identities
         {
             get
             {
@@ -156,7 +156,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<IdentityCard> IdentityCards
+        public global::System.Data.Entity.Core.Objects.ObjectSet<IdentityCard> IdentityCards
         {
             get
             {
@@ -171,7 +171,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<MapLayer> MapLayers
+        public global::System.Data.Entity.Core.Objects.ObjectSet<MapLayer> MapLayers
         {
             get
             {
@@ -186,7 +186,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<MapShape> MapShapes
+        public global::System.Data.Entity.Core.Objects.ObjectSet<MapShape> MapShapes
         {
             get
             {
@@ -201,7 +201,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Membership> Memberships
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Membership> Memberships
         {
             get
             {
@@ -216,7 +216,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<OgcGroup> OgcGroups
+        public global::System.Data.Entity.Core.Objects.ObjectSet<OgcGroup> OgcGroups
         {
             get
             {
@@ -231,7 +231,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<OgcLayer> OgcLayers
+        public global::System.Data.Entity.Core.Objects.ObjectSet<OgcLayer> OgcLayers
         {
             get
             {
@@ -246,7 +246,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Organ> Organs
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Organ> Organs
         {
             get
             {
@@ -261,7 +261,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<OrganType> OrganTypes
+        public global::System.Data.Entity.Core.Objects.ObjectSet<OrganType> OrganTypes
         {
             get
             {
@@ -276,7 +276,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<PoiLayer> PoiLayers
+        public global::System.Data.Entity.Core.Objects.ObjectSet<PoiLayer> PoiLayers
         {
             get
             {
@@ -291,7 +291,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<PoiShape> PoiShapes
+        public global::System.Data.Entity.Core.Objects.ObjectSet<PoiShape> PoiShapes
         {
             get
             {
@@ -306,7 +306,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Role> Roles
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Role> Roles
         {
             get
             {
@@ -321,7 +321,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Symbol> Symbols
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Symbol> Symbols
         {
             get
             {
@@ -336,7 +336,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<User> Users
+        public global::System.Data.Entity.Core.Objects.ObjectSet<User> Users
         {
             get
             {
@@ -514,10 +514,10 @@ namespace Dralador.Server.Model
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DraladorModel", Name="Audit")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DraladorModel", Name="Audit")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Audit : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Audit : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -550,7 +550,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 AuditId
         {
@@ -564,7 +564,7 @@ namespace Dralador.Server.Model
                 {
                     this.AuditIdChanging(value);
                     this.ReportPropertyChanging("AuditId");
-                    this._AuditId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "AuditId");
+                    this._AuditId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "AuditId");
                     this.ReportPropertyChanged("AuditId");
                     this.AuditIdChanged();
                 }
@@ -577,7 +577,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PrimaryKeyField
         {
@@ -589,7 +589,7 @@ namespace Dralador.Server.Model
             {
                 this.PrimaryKeyFieldChanging(value);
                 this.ReportPropertyChanging("PrimaryKeyField");
-                this._PrimaryKeyField = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "PrimaryKeyField");
+                this._PrimaryKeyField = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "PrimaryKeyField");
                 this.ReportPropertyChanged("PrimaryKeyField");
                 this.PrimaryKeyFieldChanged();
             }
@@ -601,7 +601,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PrimaryKeyValue
         {
@@ -613,7 +613,7 @@ namespace Dralador.Server.Model
             {
                 this.PrimaryKeyValueChanging(value);
                 this.ReportPropertyChanging("PrimaryKeyValue");
-                this._PrimaryKeyValue = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "PrimaryKeyValue");
+                this._PrimaryKeyValue = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "PrimaryKeyValue");
                 this.ReportPropertyChanged("PrimaryKeyValue");
                 this.PrimaryKeyValueChanged();
             }
@@ -625,7 +625,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TableName
         {
@@ -637,7 +637,7 @@ namespace Dralador.Server.Model
             {
                 this.TableNameChanging(value);
                 this.ReportPropertyChanging("TableName");
-                this._TableName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "TableName");
+                this._TableName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "TableName");
                 this.ReportPropertyChanged("TableName");
                 this.TableNameChanged();
             }
@@ -649,7 +649,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::Dralador.Server.Model.AuditType Type
         {
@@ -661,7 +661,7 @@ namespace Dralador.Server.Model
             {
                 this.TypeChanging(value);
                 this.ReportPropertyChanging("Type");
-                this._Type = (global::Dralador.Server.Model.AuditType)global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue((global::System.Int32)value, "Type");
+                this._Type = (global::Dralador.Server.Model.AuditType)global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue((global::System.Int32)value, "Type");
                 this.ReportPropertyChanged("Type");
                 this.TypeChanged();
             }
@@ -673,7 +673,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime UpdateDate
         {
@@ -685,7 +685,7 @@ namespace Dralador.Server.Model
             {
                 this.UpdateDateChanging(value);
                 this.ReportPropertyChanging("UpdateDate");
-                this._UpdateDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "UpdateDate");
+                this._UpdateDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "UpdateDate");
                 this.ReportPropertyChanged("UpdateDate");
                 this.UpdateDateChanged();
             }
@@ -697,7 +697,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String UserName
         {
@@ -709,7 +709,7 @@ namespace Dralador.Server.Model
             {
                 this.UserNameChanging(value);
                 this.ReportPropertyChanging("UserName");
-                this._UserName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "UserName");
+                this._UserName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "UserName");
                 this.ReportPropertyChanged("UserName");
                 this.UserNameChanged();
             }
@@ -727,19 +727,19 @@ namespace Dralador.Server.Model
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DraladorModel", "FK_AuditAuditField", "AuditFields")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DraladorModel", "FK_AuditAuditField", "AuditFields")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::Dralador.Server.Model.AuditField> AuditFields
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Dralador.Server.Model.AuditField> AuditFields
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Dralador.Server.Model.AuditField>("DraladorModel.FK_AuditAuditField", "AuditFields");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Dralador.Server.Model.AuditField>("DraladorModel.FK_AuditAuditField", "AuditFields");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Dralador.Server.Model.AuditField>("DraladorModel.FK_AuditAuditField", "AuditFields", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Dralador.Server.Model.AuditField>("DraladorModel.FK_AuditAuditField", "AuditFields", value);
                 }
             }
         }
@@ -750,10 +750,10 @@ namespace Dralador.Server.Model
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DraladorModel", Name="AuditField")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DraladorModel", Name="AuditField")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class AuditField : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class AuditField : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -782,7 +782,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 AuditFieldId
         {
@@ -796,7 +796,7 @@ namespace Dralador.Server.Model
                 {
                     this.AuditFieldIdChanging(value);
                     this.ReportPropertyChanging("AuditFieldId");
-                    this._AuditFieldId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "AuditFieldId");
+                    this._AuditFieldId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "AuditFieldId");
                     this.ReportPropertyChanged("AuditFieldId");
                     this.AuditFieldIdChanged();
                 }
@@ -809,7 +809,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 AuditId
         {
@@ -821,7 +821,7 @@ namespace Dralador.Server.Model
             {
                 this.AuditIdChanging(value);
                 this.ReportPropertyChanging("AuditId");
-                this._AuditId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "AuditId");
+                this._AuditId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "AuditId");
                 this.ReportPropertyChanged("AuditId");
                 this.AuditIdChanged();
             }
@@ -833,7 +833,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FieldName
         {
@@ -845,7 +845,7 @@ namespace Dralador.Server.Model
             {
                 this.FieldNameChanging(value);
                 this.ReportPropertyChanging("FieldName");
-                this._FieldName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "FieldName");
+                this._FieldName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "FieldName");
                 this.ReportPropertyChanged("FieldName");
                 this.FieldNameChanged();
             }
@@ -857,7 +857,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NewValue
         {
@@ -869,7 +869,7 @@ namespace Dralador.Server.Model
             {
                 this.NewValueChanging(value);
                 this.ReportPropertyChanging("NewValue");
-                this._NewValue = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "NewValue");
+                this._NewValue = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "NewValue");
                 this.ReportPropertyChanged("NewValue");
                 this.NewValueChanged();
             }
@@ -881,7 +881,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String OldValue
         {
@@ -893,7 +893,7 @@ namespace Dralador.Server.Model
             {
                 this.OldValueChanging(value);
                 this.ReportPropertyChanging("OldValue");
-                this._OldValue = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "OldValue");
+                this._OldValue = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "OldValue");
                 this.ReportPropertyChanged("OldValue");
                 this.OldValueChanged();
             }
@@ -911,17 +911,17 @@ namespace Dralador.Server.Model
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DraladorModel", "FK_AuditAuditField", "Audits")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DraladorModel", "FK_AuditAuditField", "Audits")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::Dralador.Server.Model.Audit Audit
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Dralador.Server.Model.Audit>("DraladorModel.FK_AuditAuditField", "Audits").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Dralador.Server.Model.Audit>("DraladorModel.FK_AuditAuditField", "Audits").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Dralador.Server.Model.Audit>("DraladorModel.FK_AuditAuditField", "Audits").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Dralador.Server.Model.Audit>("DraladorModel.FK_AuditAuditField", "Audits").Value = value;
             }
         }
         /// <summary>
@@ -929,17 +929,17 @@ namespace Dralador.Server.Model
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::Dralador.Server.Model.Audit> AuditReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::Dralador.Server.Model.Audit> AuditReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Dralador.Server.Model.Audit>("DraladorModel.FK_AuditAuditField", "Audits");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Dralador.Server.Model.Audit>("DraladorModel.FK_AuditAuditField", "Audits");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::Dralador.Server.Model.Audit>("DraladorModel.FK_AuditAuditField", "Audits", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::Dralador.Server.Model.Audit>("DraladorModel.FK_AuditAuditField", "Audits", value);
                 }
             }
         }
@@ -951,10 +951,10 @@ namespace Dralador.Server.Model
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DraladorModel", Name="Building")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DraladorModel", Name="Building")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Building : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Building : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -979,7 +979,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 BuildingId
         {
@@ -993,7 +993,7 @@ namespace Dralador.Server.Model
                 {
                     this.BuildingIdChanging(value);
                     this.ReportPropertyChanging("BuildingId");
-                    this._BuildingId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "BuildingId");
+                    this._BuildingId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "BuildingId");
                     this.ReportPropertyChanged("BuildingId");
                     this.BuildingIdChanged();
                 }
@@ -1006,7 +1006,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name
         {
@@ -1018,7 +1018,7 @@ namespace Dralador.Server.Model
             {
                 this.NameChanging(value);
                 this.ReportPropertyChanging("Name");
-                this._Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Name");
+                this._Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Name");
                 this.ReportPropertyChanged("Name");
                 this.NameChanged();
             }
@@ -1030,7 +1030,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LocationWKT
         {
@@ -1042,7 +1042,7 @@ namespace Dralador.Server.Model
             {
                 this.LocationWKTChanging(value);
                 this.ReportPropertyChanging("LocationWKT");
-                this._LocationWKT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "LocationWKT");
+                this._LocationWKT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "LocationWKT");
                 this.ReportPropertyChanged("LocationWKT");
                 this.LocationWKTChanged();
             }
@@ -1054,19 +1054,19 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte[] Photo
         {
             get
             {
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(this._Photo);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(this._Photo);
             }
             set
             {
                 this.PhotoChanging(value);
                 this.ReportPropertyChanging("Photo");
-                this._Photo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Photo");
+                this._Photo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Photo");
                 this.ReportPropertyChanged("Photo");
                 this.PhotoChanged();
             }
@@ -1078,7 +1078,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Comments
         {
@@ -1090,7 +1090,7 @@ namespace Dralador.Server.Model
             {
                 this.CommentsChanging(value);
                 this.ReportPropertyChanging("Comments");
-                this._Comments = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Comments");
+                this._Comments = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Comments");
                 this.ReportPropertyChanged("Comments");
                 this.CommentsChanged();
             }
@@ -1108,19 +1108,19 @@ namespace Dralador.Server.Model
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DraladorModel", "BuildingBuildingType", "BuildingTypes")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DraladorModel", "BuildingBuildingType", "BuildingTypes")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::Dralador.Server.Model.BuildingType> BuildingTypes
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Dralador.Server.Model.BuildingType> BuildingTypes
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Dralador.Server.Model.BuildingType>("DraladorModel.BuildingBuildingType", "BuildingTypes");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Dralador.Server.Model.BuildingType>("DraladorModel.BuildingBuildingType", "BuildingTypes");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Dralador.Server.Model.BuildingType>("DraladorModel.BuildingBuildingType", "BuildingTypes", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Dralador.Server.Model.BuildingType>("DraladorModel.BuildingBuildingType", "BuildingTypes", value);
                 }
             }
         }
@@ -1131,10 +1131,10 @@ namespace Dralador.Server.Model
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DraladorModel", Name="BuildingType")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DraladorModel", Name="BuildingType")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class BuildingType : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class BuildingType : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -1159,7 +1159,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 BuildingTypeId
         {
@@ -1173,7 +1173,7 @@ namespace Dralador.Server.Model
                 {
                     this.BuildingTypeIdChanging(value);
                     this.ReportPropertyChanging("BuildingTypeId");
-                    this._BuildingTypeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "BuildingTypeId");
+                    this._BuildingTypeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "BuildingTypeId");
                     this.ReportPropertyChanged("BuildingTypeId");
                     this.BuildingTypeIdChanged();
                 }
@@ -1186,7 +1186,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 DirectorateId
         {
@@ -1198,7 +1198,7 @@ namespace Dralador.Server.Model
             {
                 this.DirectorateIdChanging(value);
                 this.ReportPropertyChanging("DirectorateId");
-                this._DirectorateId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "DirectorateId");
+                this._DirectorateId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "DirectorateId");
                 this.ReportPropertyChanged("DirectorateId");
                 this.DirectorateIdChanged();
             }
@@ -1210,7 +1210,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name
         {
@@ -1222,7 +1222,7 @@ namespace Dralador.Server.Model
             {
                 this.NameChanging(value);
                 this.ReportPropertyChanging("Name");
-                this._Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Name");
+                this._Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Name");
                 this.ReportPropertyChanged("Name");
                 this.NameChanged();
             }
@@ -1234,19 +1234,19 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte[] Icon
         {
             get
             {
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(this._Icon);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(this._Icon);
             }
             set
             {
                 this.IconChanging(value);
                 this.ReportPropertyChanging("Icon");
-                this._Icon = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Icon");
+                this._Icon = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Icon");
                 this.ReportPropertyChanged("Icon");
                 this.IconChanged();
             }
@@ -1258,7 +1258,7 @@ namespace Dralador.Server.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Comments
         {
@@ -1270,7 +1270,7 @@ namespace Dralador.Server.Model
             {
                 this.CommentsChanging(value);
                 this.ReportPropertyChanging("Comments");
-                this._Comments = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Comments");
+                this._Comments = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Comments");
                 this.ReportPropertyChanged("Comments");
                 this.CommentsChanged();
             }
@@ -1288,19 +1288,19 @@ namespace Dralador.Server.Model
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DraladorModel", "FK_BuildingTypeOrgan", "Organs")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DraladorModel", "FK_BuildingTypeOrgan", "Organs")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::Dralador.Server.Model.Organ> Organs
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Dralador.Server.Model.Organ> Organs
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Dralador.Server.Model.Organ>("DraladorModel.FK_BuildingTypeOrgan", "Organs");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Dralador.Server.Model.Organ>("DraladorModel.FK_BuildingTypeOrgan", "Organs");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Dralador.Server.Model.Organ>("DraladorModel.FK_BuildingTypeOrgan", "Organs", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Dralador.Server.Model.Organ>("DraladorModel.FK_BuildingTypeOrgan", "Organs", value);
                 }
             }
         }
@@ -1310,17 +1310,17 @@ namespace Dralador.Server.Model
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DraladorModel", "FK_DirectorateBuildingType", "Directorates")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DraladorModel", "FK_DirectorateBuildingType", "Directorates")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::Dralador.Server.Model.Directorate Directorate
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Dralador.Server.Model.Directorate>("DraladorModel.FK_DirectorateBuildingType", "Directorates").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Dralador.Server.Model.Directorate>("DraladorModel.FK_DirectorateBuildingType", "Directorates").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Dralador.Server.Model.Directorate>("DraladorModel.FK_DirectorateBuildingType", "Directorates").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Dralador.Server.Model.Directorate>("DraladorModel.FK_DirectorateBuildingType", "Directorates").Value = value;
             }
         }
         /// <summary>
@@ -1328,17 +1328,17 @@ namespace Dralador.Server.Model
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::Dralador.Server.Model.Directorate> DirectorateReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::Dralador.Server.Model.Directorate> DirectorateReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Dralador.Server.Model.Directorate>("DraladorModel.FK_DirectorateBuildingType", "Directorates");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Dralador.Server.Model.Directorate>("DraladorModel.FK_DirectorateBuildingType", "Directorates");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::Dralador.Server.Model.Directorate>("DraladorModel.FK_DirectorateBuildingType", "Directorates", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::Dralador.Server.Model.Directorate>("DraladorModel.FK_DirectorateBuildingType", "Directorates", value);
                 }
             }
         }
@@ -1348,19 +1348,19 @@ namespace Dralador.Server.Model
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DraladorModel", "BuildingBuildingType", "Buildings")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DraladorModel", "BuildingBuildingType", "Buildings")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::Dralador.Server.Model.Building> Buildings
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Dralador.Server.Model.Building> Buildings
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Dralador.Server.Model.Building>("DraladorModel.BuildingBuildingType", "Buildings");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Dralador.Server.Model.Building>("DraladorModel.BuildingBuildingType", "Buildings");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Dralador.Server.Model.Building>("DraladorModel.BuildingBuildingType", "Buildings", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Dralador.Server.Model.Building>("DraladorModel.BuildingBuildingType", "Buildings", value);
                 }
             }
         }

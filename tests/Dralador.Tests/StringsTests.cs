@@ -1,0 +1,17 @@
+using AppResources;
+using Dralador.Client.Views.WpfWindows.Resources;
+using Xunit;
+
+namespace Dralador.Tests {
+    public class StringsTests {
+        [Fact]
+        public void LiteralResourcesReadTheirText() {
+            Assert.Equal("Button Accept", LiteralResources.Button_Accept);
+        }
+
+        [Fact]
+        public void LocalizedStringsReadTheirText() {
+            Assert.Equal("View LoginView Title", LocalizedStrings.ew_LoginView_Title);
+        }
+    }
+}
