@@ -10,6 +10,17 @@ namespace Dralador.Server
     {
         public static void Main()
         {
+            Start(new Uri(ConfigurationManager.AppSettings["BaseAddress"]));
+            Thread.Sleep(Timeout.Infinite);
+        }
+
+        /// <summary>
+        /// Creates the database when it doesn't exist, then hosts both services under baseAddress.
+        /// The model is used before the hosts open: under Mono, opening one replaces the configuration system
+        /// by one that no longer reads the application's configuration file.
+        /// </summary>
+        public static ServiceHost[] Start(Uri baseAddress)
+        {
             using (var context = new DraladorEntities())
             {
                 if (!context.DatabaseExists())
@@ -17,18 +28,10 @@ namespace Dralador.Server
                     context.CreateDatabase();
                 }
             }
-            var baseAddress = new Uri(ConfigurationManager.AppSettings["BaseAddress"]);
-            using (Host<AuthSvc, AuthSvcsoap>(baseAddress, "AuthSvc.svc/soap"))
-            using (Host<DomSvc, DomSvcsoap>(baseAddress, "DomSvc.svc/soap"))
-            {
-                Thread.Sleep(Timeout.Infinite);
-            }
+            return new[] { Host<AuthSvc, AuthSvcsoap>(baseAddress, "AuthSvc.svc/soap"), Host<DomSvc, DomSvcsoap>(baseAddress, "DomSvc.svc/soap") };
         }
 
-        /// <summary>
-        /// Hosts a service with BasicHttpBinding at baseAddress + path, and prints its address.
-        /// </summary>
-        public static ServiceHost Host<TService, TContract>(Uri baseAddress, string path)
+        private static ServiceHost Host<TService, TContract>(Uri baseAddress, string path)
         {
             var host = new ServiceHost(typeof(TService));
             var endpoint = host.AddServiceEndpoint(typeof(TContract), new BasicHttpBinding(), new Uri(baseAddress, path));

@@ -13,22 +13,22 @@ namespace Dralador.Tests {
     /// Both services hosted as the back end hosts them, on a free localhost port.
     /// </summary>
     public sealed class HostedServices : IDisposable {
-        private readonly ServiceHost authHost, domHost;
+        private readonly ServiceHost[] hosts;
 
         public HostedServices() {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
             BaseAddress = new Uri("http://localhost:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/Dralador/");
             listener.Stop();
-            authHost = Program.Host<AuthSvc, AuthSvcsoap>(BaseAddress, "AuthSvc.svc/soap");
-            domHost = Program.Host<DomSvc, DomSvcsoap>(BaseAddress, "DomSvc.svc/soap");
+            hosts = Program.Start(BaseAddress);
         }
 
         public Uri BaseAddress { get; }
 
         public void Dispose() {
-            authHost.Close();
-            domHost.Close();
+            foreach (var host in hosts) {
+                host.Close();
+            }
         }
     }
 
