@@ -39,7 +39,7 @@ namespace AppResources {
         }
         public static string Button_Save {
             get {
-                return global::AppResources.LocalizedStrings.ResourceManager.GetString("Button_Accept", global::AppResources.LocalizedStrings.resourceCulture);
+                return global::AppResources.LocalizedStrings.ResourceManager.GetString("Button_Save", global::AppResources.LocalizedStrings.resourceCulture);
             }
         }
         public static string tton_Cancel {

@@ -12,6 +12,7 @@ namespace Dralador.Tests {
         [Fact]
         public void LocalizedStringsReadTheirText() {
             Assert.Equal("View LoginView Title", LocalizedStrings.ew_LoginView_Title);
+            Assert.Equal("Button Save", LocalizedStrings.Button_Save);
         }
     }
 }
