@@ -4,7 +4,7 @@ namespace AppResources {
     public class LocalizedStrings : global::ResourceBase {
         [global::System.Runtime.CompilerServices.SpecialName]
         internal void Initialize() => base.Initialize();
-        public static global::ResourceCulture Culture {
+        public static global::System.Globalization.CultureInfo Culture {
             get {
                 return global::AppResources.LocalizedStrings.resourceCulture;
             }
@@ -42,197 +42,192 @@ namespace AppResources {
                 return global::AppResources.LocalizedStrings.ResourceManager.GetString("Button_Save", global::AppResources.LocalizedStrings.resourceCulture);
             }
         }
-        public static string tton_Cancel {
+        public static string Button_Cancel {
             get {
                 return global::AppResources.LocalizedStrings.ResourceManager.GetString("Button_Cancel", global::AppResources.LocalizedStrings.resourceCulture);
             }
         }
-        public static string tton_Refresh {
+        public static string Button_Refresh {
             get {
                 return global::AppResources.LocalizedStrings.ResourceManager.GetString("Button_Refresh", global::AppResources.LocalizedStrings.resourceCulture);
             }
         }
-        public static string tton_Save {
-            get {
-                return global::AppResources.LocalizedStrings.ResourceManager.GetString("Button_Save", global::AppResources.LocalizedStrings.resourceCulture);
-            }
-        }
-        public static string tton_Update {
+        public static string Button_Update {
             get {
                 return global::AppResources.LocalizedStrings.ResourceManager.GetString("Button_Update", global::AppResources.LocalizedStrings.resourceCulture);
             }
         }
-        public static string ew_AboutView_Title {
+        public static string View_AboutView_Title {
             get {
                 return global::AppResources.LocalizedStrings.ResourceManager.GetString("View_AboutView_Title", global::AppResources.LocalizedStrings.resourceCulture);
             }
         }
-        public static string ew_LoginView_Title {
+        public static string View_LoginView_Title {
             get {
                 return global::AppResources.LocalizedStrings.ResourceManager.GetString("View_LoginView_Title", global::AppResources.LocalizedStrings.resourceCulture);
             }
         }
-        public static string ew_SettingsView_ServiceView_EndPoint {
+        public static string View_SettingsView_ServiceView_EndPoint {
             get {
                 return global::AppResources.LocalizedStrings.ResourceManager.GetString("View_SettingsView_ServiceView_EndPoint", global::AppResources.LocalizedStrings.resourceCulture);
             }
         }
-        public static string ew_SettingsView_ServiceView_Host {
+        public static string View_SettingsView_ServiceView_Host {
             get {
                 return global::AppResources.LocalizedStrings.ResourceManager.GetString("View_SettingsView_ServiceView_Host", global::AppResources.LocalizedStrings.resourceCulture);
             }
         }
-        public static string ew_SettingsView_ServiceView_Path {
+        public static string View_SettingsView_ServiceView_Path {
             get {
                 return global::AppResources.LocalizedStrings.ResourceManager.GetString("View_SettingsView_ServiceView_Path", global::AppResources.LocalizedStrings.resourceCulture);
             }
         }
-        public static string ew_SettingsView_ServiceView_Port {
+        public static string View_SettingsView_ServiceView_Port {
             get {
                 return global::AppResources.LocalizedStrings.ResourceManager.GetString("View_SettingsView_ServiceView_Port", global::AppResources.LocalizedStrings.resourceCulture);
             }
         }
-        public static string ew_SettingsView_ServiceView_Scheme {
+        public static string View_SettingsView_ServiceView_Scheme {
             get {
                 return global::AppResources.LocalizedStrings.ResourceManager.GetString("View_SettingsView_ServiceView_Scheme", global::AppResources.LocalizedStrings.resourceCulture);
             }
         }
-        public static string ew_SettingsView_ServiceView_Url {
+        public static string View_SettingsView_ServiceView_Url {
             get {
                 return global::AppResources.LocalizedStrings.ResourceManager.GetString("View_SettingsView_ServiceView_Url", global::AppResources.LocalizedStrings.resourceCulture);
             }
         }
-        public static string ew_SpatialView_EsriSymbolSelectorCtrl_LineToolkit_Color {
+        public static string View_SpatialView_EsriSymbolSelectorCtrl_LineToolkit_Color {
             get {
                 return global::AppResources.LocalizedStrings.ResourceManager.GetString("View_SpatialView_EsriSymbolSelectorCtrl_LineToolkit_Color", global::AppResources.LocalizedStrings.resourceCulture);
             }
         }
-        public static string ew_SpatialView_EsriSymbolSelectorCtrl_LineToolkit_Size {
+        public static string View_SpatialView_EsriSymbolSelectorCtrl_LineToolkit_Size {
             get {
                 return global::AppResources.LocalizedStrings.ResourceManager.GetString("View_SpatialView_EsriSymbolSelectorCtrl_LineToolkit_Size", global::AppResources.LocalizedStrings.resourceCulture);
             }
         }
-        public static string ew_SpatialView_EsriSymbolSelectorCtrl_LineToolkit_Style {
+        public static string View_SpatialView_EsriSymbolSelectorCtrl_LineToolkit_Style {
             get {
                 return global::AppResources.LocalizedStrings.ResourceManager.GetString("View_SpatialView_EsriSymbolSelectorCtrl_LineToolkit_Style", global::AppResources.LocalizedStrings.resourceCulture);
             }
         }
-        public static string ew_SpatialView_EsriSymbolSelectorCtrl_MarkerStyle_Circle {
+        public static string View_SpatialView_EsriSymbolSelectorCtrl_MarkerStyle_Circle {
             get {
                 return global::AppResources.LocalizedStrings.ResourceManager.GetString("View_SpatialView_EsriSymbolSelectorCtrl_MarkerStyle_Circle", global::AppResources.LocalizedStrings.resourceCulture);
             }
         }
-        public static string ew_SpatialView_EsriSymbolSelectorCtrl_MarkerStyle_Cross {
+        public static string View_SpatialView_EsriSymbolSelectorCtrl_MarkerStyle_Cross {
             get {
                 return global::AppResources.LocalizedStrings.ResourceManager.GetString("View_SpatialView_EsriSymbolSelectorCtrl_MarkerStyle_Cross", global::AppResources.LocalizedStrings.resourceCulture);
             }
         }
-        public static string ew_SpatialView_EsriSymbolSelectorCtrl_MarkerStyle_Diamond {
+        public static string View_SpatialView_EsriSymbolSelectorCtrl_MarkerStyle_Diamond {
             get {
                 return global::AppResources.LocalizedStrings.ResourceManager.GetString("View_SpatialView_EsriSymbolSelectorCtrl_MarkerStyle_Diamond", global::AppResources.LocalizedStrings.resourceCulture);
             }
         }
-        public static string ew_SpatialView_EsriSymbolSelectorCtrl_MarkerStyle_Square {
+        public static string View_SpatialView_EsriSymbolSelectorCtrl_MarkerStyle_Square {
             get {
                 return global::AppResources.LocalizedStrings.ResourceManager.GetString("View_SpatialView_EsriSymbolSelectorCtrl_MarkerStyle_Square", global::AppResources.LocalizedStrings.resourceCulture);
             }
         }
-        public static string ew_SpatialView_EsriSymbolSelectorCtrl_MarkerStyle_Triangle {
+        public static string View_SpatialView_EsriSymbolSelectorCtrl_MarkerStyle_Triangle {
             get {
                 return global::AppResources.LocalizedStrings.ResourceManager.GetString("View_SpatialView_EsriSymbolSelectorCtrl_MarkerStyle_Triangle", global::AppResources.LocalizedStrings.resourceCulture);
             }
         }
-        public static string ew_SpatialView_EsriSymbolSelectorCtrl_Mode_Arrow {
+        public static string View_SpatialView_EsriSymbolSelectorCtrl_Mode_Arrow {
             get {
                 return global::AppResources.LocalizedStrings.ResourceManager.GetString("View_SpatialView_EsriSymbolSelectorCtrl_Mode_Arrow", global::AppResources.LocalizedStrings.resourceCulture);
             }
         }
-        public static string ew_SpatialView_EsriSymbolSelectorCtrl_Mode_Circle {
+        public static string View_SpatialView_EsriSymbolSelectorCtrl_Mode_Circle {
             get {
                 return global::AppResources.LocalizedStrings.ResourceManager.GetString("View_SpatialView_EsriSymbolSelectorCtrl_Mode_Circle", global::AppResources.LocalizedStrings.resourceCulture);
             }
         }
-        public static string ew_SpatialView_EsriSymbolSelectorCtrl_Mode_Ellipse {
+        public static string View_SpatialView_EsriSymbolSelectorCtrl_Mode_Ellipse {
             get {
                 return global::AppResources.LocalizedStrings.ResourceManager.GetString("View_SpatialView_EsriSymbolSelectorCtrl_Mode_Ellipse", global::AppResources.LocalizedStrings.resourceCulture);
             }
         }
-        public static string ew_SpatialView_EsriSymbolSelectorCtrl_Mode_Freehand {
+        public static string View_SpatialView_EsriSymbolSelectorCtrl_Mode_Freehand {
             get {
                 return global::AppResources.LocalizedStrings.ResourceManager.GetString("View_SpatialView_EsriSymbolSelectorCtrl_Mode_Freehand", global::AppResources.LocalizedStrings.resourceCulture);
             }
         }
-        public static string ew_SpatialView_EsriSymbolSelectorCtrl_Mode_None {
+        public static string View_SpatialView_EsriSymbolSelectorCtrl_Mode_None {
             get {
                 return global::AppResources.LocalizedStrings.ResourceManager.GetString("View_SpatialView_EsriSymbolSelectorCtrl_Mode_None", global::AppResources.LocalizedStrings.resourceCulture);
             }
         }
-        public static string ew_SpatialView_EsriSymbolSelectorCtrl_Mode_Point {
+        public static string View_SpatialView_EsriSymbolSelectorCtrl_Mode_Point {
             get {
                 return global::AppResources.LocalizedStrings.ResourceManager.GetString("View_SpatialView_EsriSymbolSelectorCtrl_Mode_Point", global::AppResources.LocalizedStrings.resourceCulture);
             }
         }
-        public static string ew_SpatialView_EsriSymbolSelectorCtrl_Mode_Polygon {
+        public static string View_SpatialView_EsriSymbolSelectorCtrl_Mode_Polygon {
             get {
                 return global::AppResources.LocalizedStrings.ResourceManager.GetString("View_SpatialView_EsriSymbolSelectorCtrl_Mode_Polygon", global::AppResources.LocalizedStrings.resourceCulture);
             }
         }
-        public static string ew_SpatialView_EsriSymbolSelectorCtrl_Mode_Polyline {
+        public static string View_SpatialView_EsriSymbolSelectorCtrl_Mode_Polyline {
             get {
                 return global::AppResources.LocalizedStrings.ResourceManager.GetString("View_SpatialView_EsriSymbolSelectorCtrl_Mode_Polyline", global::AppResources.LocalizedStrings.resourceCulture);
             }
         }
-        public static string ew_SpatialView_EsriSymbolSelectorCtrl_Mode_Rectangle {
+        public static string View_SpatialView_EsriSymbolSelectorCtrl_Mode_Rectangle {
             get {
                 return global::AppResources.LocalizedStrings.ResourceManager.GetString("View_SpatialView_EsriSymbolSelectorCtrl_Mode_Rectangle", global::AppResources.LocalizedStrings.resourceCulture);
             }
         }
-        public static string ew_SpatialView_EsriSymbolSelectorCtrl_Mode_Triangle {
+        public static string View_SpatialView_EsriSymbolSelectorCtrl_Mode_Triangle {
             get {
                 return global::AppResources.LocalizedStrings.ResourceManager.GetString("View_SpatialView_EsriSymbolSelectorCtrl_Mode_Triangle", global::AppResources.LocalizedStrings.resourceCulture);
             }
         }
-        public static string ew_SpatialView_EsriSymbolSelectorCtrl_PointToolkit_Color {
+        public static string View_SpatialView_EsriSymbolSelectorCtrl_PointToolkit_Color {
             get {
                 return global::AppResources.LocalizedStrings.ResourceManager.GetString("View_SpatialView_EsriSymbolSelectorCtrl_PointToolkit_Color", global::AppResources.LocalizedStrings.resourceCulture);
             }
         }
-        public static string ew_SpatialView_EsriSymbolSelectorCtrl_PointToolkit_Style {
+        public static string View_SpatialView_EsriSymbolSelectorCtrl_PointToolkit_Style {
             get {
                 return global::AppResources.LocalizedStrings.ResourceManager.GetString("View_SpatialView_EsriSymbolSelectorCtrl_PointToolkit_Style", global::AppResources.LocalizedStrings.resourceCulture);
             }
         }
-        public static string ew_SpatialView_EsriSymbolSelectorCtrl_PointToolkit_Width {
+        public static string View_SpatialView_EsriSymbolSelectorCtrl_PointToolkit_Width {
             get {
                 return global::AppResources.LocalizedStrings.ResourceManager.GetString("View_SpatialView_EsriSymbolSelectorCtrl_PointToolkit_Width", global::AppResources.LocalizedStrings.resourceCulture);
             }
         }
-        public static string ew_UserView_EditUserView_DirectorateDetails_Title {
+        public static string View_UserView_EditUserView_DirectorateDetails_Title {
             get {
                 return global::AppResources.LocalizedStrings.ResourceManager.GetString("View_UserView_EditUserView_DirectorateDetails_Title", global::AppResources.LocalizedStrings.resourceCulture);
             }
         }
-        public static string ew_UserView_EditUserView_IdentityDetails_Title {
+        public static string View_UserView_EditUserView_IdentityDetails_Title {
             get {
                 return global::AppResources.LocalizedStrings.ResourceManager.GetString("View_UserView_EditUserView_IdentityDetails_Title", global::AppResources.LocalizedStrings.resourceCulture);
             }
         }
-        public static string ew_UserView_EditUserView_MembershipDetails_Title {
+        public static string View_UserView_EditUserView_MembershipDetails_Title {
             get {
                 return global::AppResources.LocalizedStrings.ResourceManager.GetString("View_UserView_EditUserView_MembershipDetails_Title", global::AppResources.LocalizedStrings.resourceCulture);
             }
         }
-        public static string ew_UserView_EditUserView_OrganDetails_Title {
+        public static string View_UserView_EditUserView_OrganDetails_Title {
             get {
                 return global::AppResources.LocalizedStrings.ResourceManager.GetString("View_UserView_EditUserView_OrganDetails_Title", global::AppResources.LocalizedStrings.resourceCulture);
             }
         }
-        public static string ew_UserView_EditUserView_Title {
+        public static string View_UserView_EditUserView_Title {
             get {
                 return global::AppResources.LocalizedStrings.ResourceManager.GetString("View_UserView_EditUserView_Title", global::AppResources.LocalizedStrings.resourceCulture);
             }
         }
-        public static string ew_UserView_EditUserView_UserDetails_Title {
+        public static string View_UserView_EditUserView_UserDetails_Title {
             get {
                 return global::AppResources.LocalizedStrings.ResourceManager.GetString("View_UserView_EditUserView_UserDetails_Title", global::AppResources.LocalizedStrings.resourceCulture);
             }
@@ -243,9 +238,9 @@ namespace AppResources {
     
     
     internal sealed partial class FaultContext : global::StringResourceBase {
-        public static FaultContext fault {
+        public static FaultContext Default {
             get {
-                return faultInstance;
+                return defaultInstance;
             }
         }
         [global::System.Runtime.CompilerServices.SpecialName]

@@ -5,19 +5,11 @@ using System.Resources;
 /// Base of the localized string classes: the culture they read in and the resources of this assembly.
 /// </summary>
 public class ResourceBase {
-    internal static ResourceCulture resourceCulture;
+    internal static CultureInfo resourceCulture;
 
     public static ResourceManager ResourceManager { get; } = new ResourceManager("AppResources.LocalizedStrings", typeof(ResourceBase).Assembly);
 
     protected void Initialize() => ResourceManager.GetResourceSet(resourceCulture ?? CultureInfo.CurrentUICulture, true, true);
-}
-
-/// <summary>
-/// A culture the localized strings are read in.
-/// </summary>
-public class ResourceCulture : CultureInfo {
-    public ResourceCulture(string name) : base(name) {
-    }
 }
 
 /// <summary>
@@ -28,6 +20,6 @@ public abstract class StringResourceBase : ResourceBase {
 
 namespace AppResources {
     internal sealed partial class FaultContext {
-        private static readonly FaultContext faultInstance = new FaultContext();
+        private static readonly FaultContext defaultInstance = new FaultContext();
     }
 }

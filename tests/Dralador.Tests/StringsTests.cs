@@ -11,7 +11,7 @@ namespace Dralador.Tests {
 
         [Fact]
         public void LocalizedStringsReadTheirText() {
-            Assert.Equal("View LoginView Title", LocalizedStrings.ew_LoginView_Title);
+            Assert.Equal("View LoginView Title", LocalizedStrings.View_LoginView_Title);
             Assert.Equal("Button Save", LocalizedStrings.Button_Save);
         }
     }
